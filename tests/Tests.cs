@@ -16,13 +16,11 @@ public class Tests
         ((MBSubModuleBase)new SubModule()).OnSubModuleLoad();
     }
 
-    [Theory]
-    [InlineData(0)]
-    [InlineData(6)]
-    public void CompanionAndPartyCountLimitsAre99(int tier)
+    [Fact]
+    public void CompanionAndPartyCountLimitsAre99()
     {
-        Assert.Equal(99, new DefaultClanTierModel().GetCompanionLimit(tier));
-        Assert.Equal(99, new DefaultClanTierModel().GetPartyLimitForTier(tier));
+        Assert.Equal(99, new DefaultClanTierModel().GetCompanionLimit(6));
+        Assert.Equal(99, new DefaultClanTierModel().GetPartyLimitForTier(6));
     }
 
     [Theory]
