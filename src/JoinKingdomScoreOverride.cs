@@ -6,7 +6,7 @@ using TaleWorlds.CampaignSystem.GameComponents;
 namespace NoLimitBundleUpdated
 {
     [HarmonyPatch(typeof(DefaultDiplomacyModel), "GetScoreOfClanToJoinKingdom")]
-    class PartyCountLimitOverrideFix
+    class JoinKingdomScoreOverride
     {
         //Static postfix method that modifies the result of the original method
         public static void Postfix(ref float __result)
