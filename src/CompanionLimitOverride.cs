@@ -13,8 +13,7 @@ namespace NoLimitBundleUpdated
         //Static postfix method that modifies the result of the original method
         public static void Postfix(ref int __result)
         {
-            int noLimit = 99;
-            __result = noLimit;
+            __result = 99;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace NoLimitBundleUpdated
         {
             // The constant -1 makes every clan's join score negative, whatever the original
             // calculation returned.
-            __result = (float)-1;
+            __result = -1;
         }
     }
 }

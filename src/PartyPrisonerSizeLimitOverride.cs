@@ -11,12 +11,11 @@ namespace NoLimitBundleUpdated
         //Static postfix method that modifies the result of the original method
         public static void Postfix(ref ExplainedNumber __result, PartyBase party)
         {
-            ExplainedNumber noLimit = new ExplainedNumber(9999, false, null);
             // IsMobile is checked first so MobileParty is only read for mobile parties; every
             // other party keeps the game's limit.
             if (party.IsMobile && party.MobileParty.IsMainParty)
             {
-                __result = noLimit;
+                __result = new ExplainedNumber(9999, false, null);
             }
         }
     }
